@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace Aliyun.Api.ECS.ECS20140526.Response
+{
+	/// <summary>
+	/// DeleteInstanceResponse
+	/// </summary>
+	public class DeleteInstanceResponse : AliyunResponse
+	{
+        /// <summary>
+        /// 请求ID
+        /// </summary>
+		[XmlElement("RequestId")]
+		public string RequestId { get; set; }
+
+	}
+}

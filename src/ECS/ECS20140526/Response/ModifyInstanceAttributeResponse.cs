@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace Aliyun.Api.ECS.ECS20140526.Response
+{
+	/// <summary>
+	/// ModifyInstanceAttributeResponse
+	/// </summary>
+	public class ModifyInstanceAttributeResponse : AliyunResponse
+	{
+        /// <summary>
+        /// 请求ID
+        /// </summary>
+		[XmlElement("RequestId")]
+		public string RequestId { get; set; }
+
+	}
+}

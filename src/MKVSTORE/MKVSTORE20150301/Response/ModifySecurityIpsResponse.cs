@@ -1,0 +1,20 @@
+using System;
+using System.Xml.Serialization;
+using Aliyun.Api.Domain;
+
+namespace Aliyun.Api.MKVSTORE.MKVSTORE20150301.Response
+{
+    /// <summary>
+    /// ModifySecurityIpsResponse Response Object
+    /// </summary>
+	[Serializable]
+	public class ModifySecurityIpsResponse : AliyunResponse
+	{
+		/// <summary>
+		/// Id
+		/// </summary>
+		[XmlElement(ElementName = "RequestId")]
+		public string RequestId { get; set; }
+
+    }
+}

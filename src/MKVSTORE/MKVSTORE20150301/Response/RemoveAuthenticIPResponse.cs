@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace Aliyun.Api.MKVSTORE.MKVSTORE20150301.Response
+{
+	/// <summary>
+	/// RemoveAuthenticIPResponse
+	/// </summary>
+	public class RemoveAuthenticIPResponse : AliyunResponse
+	{
+        /// <summary>
+        /// 请求Id
+        /// </summary>
+		[XmlElement("RequestId")]
+		public string RequestId { get; set; }
+
+	}
+}

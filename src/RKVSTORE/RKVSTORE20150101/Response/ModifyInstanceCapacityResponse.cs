@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace Aliyun.Api.RKVSTORE.RKVSTORE20150101.Response
+{
+	/// <summary>
+	/// ModifyInstanceCapacityResponse
+	/// </summary>
+	public class ModifyInstanceCapacityResponse : AliyunResponse
+	{
+        /// <summary>
+        /// 请求Id
+        /// </summary>
+		[XmlElement("RequestId")]
+		public string RequestId { get; set; }
+
+	}
+}
