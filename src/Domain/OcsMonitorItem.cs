@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Aliyun.Api.Domain
+{
+	/// <summary>
+	/// A monitor item of the memcache service
+	/// </summary>
+	[Serializable]
+	public class OcsMonitorItem
+	{
+		/// <summary>
+		/// Monitor key
+		/// </summary>
+		[XmlElement("MonitorKey")]
+		public string MonitorKey { get; set; }
+
+		/// <summary>
+		/// Unit of the values
+		/// </summary>
+		[XmlElement("Unit")]
+		public string Unit { get; set; }
+	}
+}

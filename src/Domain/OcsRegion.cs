@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Aliyun.Api.Domain
+{
+	/// <summary>
+	/// A region of the memcache service
+	/// </summary>
+	[Serializable]
+	public class OcsRegion
+	{
+		/// <summary>
+		/// Region id
+		/// </summary>
+		[XmlElement("RegionId")]
+		public string RegionId { get; set; }
+
+		/// <summary>
+		/// Zone ids of the region
+		/// </summary>
+		[XmlElement("ZoneIds")]
+		public string ZoneIds { get; set; }
+	}
+}
