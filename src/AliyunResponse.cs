@@ -25,39 +25,37 @@ namespace Aliyun.Api
 				response = (T)new XmlSerializer(typeof(T)).Deserialize(reader);
 			NullMissingLists(response, XElement.Parse(body));
 			return response;
-		}
 
-		/// <summary>
-		/// XmlSerializer leaves an empty list where the wrapper is missing: set those to null,
-		/// walking nested objects and list items beside the elements they were read from.
-		/// </summary>
-		private static void NullMissingLists(object target, XElement element)
-		{
-			foreach (var property in target.GetType().GetProperties())
+			// XmlSerializer leaves an empty list where the wrapper is missing: set those to null,
+			// walking nested objects and list items beside the elements they were read from.
+			void NullMissingLists(object target, XElement element)
 			{
-				var array = property.GetCustomAttribute<XmlArrayAttribute>();
-				var single = property.GetCustomAttribute<XmlElementAttribute>();
-				var value = array != null || single != null ? property.GetValue(target) : null;
-				if (value == null)
-					continue;
-				if (single != null)
+				foreach (var property in target.GetType().GetProperties())
 				{
-					if (Type.GetTypeCode(value.GetType()) == TypeCode.Object)
-						NullMissingLists(value, element.Element(single.ElementName));
-					continue;
+					var array = property.GetCustomAttribute<XmlArrayAttribute>();
+					var single = property.GetCustomAttribute<XmlElementAttribute>();
+					var value = array != null || single != null ? property.GetValue(target) : null;
+					if (value == null)
+						continue;
+					if (single != null)
+					{
+						if (Type.GetTypeCode(value.GetType()) == TypeCode.Object)
+							NullMissingLists(value, element.Element(single.ElementName));
+						continue;
+					}
+					var wrapper = element.Element(array.ElementName);
+					if (wrapper == null)
+					{
+						property.SetValue(target, null);
+						continue;
+					}
+					var itemName = property.GetCustomAttribute<XmlArrayItemAttribute>().ElementName;
+					var items = wrapper.Elements(itemName).ToList();
+					var list = (IList)value;
+					for (var i = 0; i < list.Count; i++)
+						if (list[i] != null && Type.GetTypeCode(list[i].GetType()) == TypeCode.Object)
+							NullMissingLists(list[i], items[i]);
 				}
-				var wrapper = element.Element(array.ElementName);
-				if (wrapper == null)
-				{
-					property.SetValue(target, null);
-					continue;
-				}
-				var itemName = property.GetCustomAttribute<XmlArrayItemAttribute>().ElementName;
-				var items = wrapper.Elements(itemName).ToList();
-				var list = (IList)value;
-				for (var i = 0; i < list.Count; i++)
-					if (list[i] != null && Type.GetTypeCode(list[i].GetType()) == TypeCode.Object)
-						NullMissingLists(list[i], items[i]);
 			}
 		}
 	}
