@@ -50,7 +50,7 @@ namespace Aliyun.Api
 						continue;
 					}
 					var itemName = property.GetCustomAttribute<XmlArrayItemAttribute>().ElementName;
-					var items = wrapper.Elements(itemName).ToList();
+					var items = element.Elements(array.ElementName).SelectMany(w => w.Elements(itemName)).ToList();
 					var list = (IList)value;
 					for (var i = 0; i < list.Count; i++)
 						if (list[i] != null && Type.GetTypeCode(list[i].GetType()) == TypeCode.Object)

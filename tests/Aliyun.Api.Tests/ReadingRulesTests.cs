@@ -34,6 +34,12 @@ namespace Aliyun.Api.Tests
 			Assert.Empty(zones.Zones[0].AvailableResourceCreation);
 			Assert.Equal(new[] { "cloud" }, zones.Zones[1].AvailableDiskCategories);
 			Assert.Null(zones.Zones[1].AvailableResourceCreation);
+
+			// A repeated wrapper's items join one list, each walked beside its own element.
+			var repeated = Parse<Ecs14.DescribeZonesResponse>(
+				"<DescribeZonesResponse><Zones><Zone/></Zones><Zones><Zone><AvailableResourceCreation/></Zone></Zones></DescribeZonesResponse>");
+			Assert.Null(repeated.Zones[0].AvailableResourceCreation);
+			Assert.Empty(repeated.Zones[1].AvailableResourceCreation);
 		}
 
 		[Fact]
